@@ -140,9 +140,9 @@ namespace IAR_FileConversion
             {
                 Values["Id"] = System.Text.RegularExpressions.Regex.Replace(Values["Id"], "^0*", "");
             }
-            else if (Values.ContainsKey("Record ID"))
+            else if (oFixedRecord.Values.ContainsKey("Record ID"))
             {
-                Values["Id"] = System.Text.RegularExpressions.Regex.Replace(Values["Record ID"], "^0*", "");
+                Values["Id"] = System.Text.RegularExpressions.Regex.Replace(oFixedRecord.Values["Record ID"], "^0*", "");
             }
             else
             {

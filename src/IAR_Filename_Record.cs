@@ -18,15 +18,16 @@ namespace IAR_FileConversion
             FixedRecordString = strFilename;
             //Load Record specifications 
             RecordSpec = loadRecordSpec();
+            XML_Namespace = "http://www.cihi.ca/OMHRS";
 
-            AddField("Number Of Records In Transmission File", "0");
-            AddXmlTag("Number Of Records In Transmission File", "omhrs:NumberOfRecordsInTransmissionFile");
+            if (RecordSpec != null) Parse();
+
+            AddField("Number of records in transmission file", "0");
+            AddXmlTag("Number of records in transmission file", "omhrs:NumberOfRecordsInTransmissionFile");
             AddField("Date Of Submission", DateTime.Now.ToString("yyyyMMdd"));
             AddXmlTag("Date Of Submission", "omhrs:DateOfSubmission");
 
             XML_Root = createTagList();
-
-            if (RecordSpec != null) Parse();
         }
 
         /// <summary>

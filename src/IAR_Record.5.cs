@@ -1,4 +1,3 @@
-using CalctoolServices;
 using System;
 using System.Collections.Generic;
 using System.Linq;

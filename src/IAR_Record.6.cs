@@ -1,4 +1,3 @@
-using Interai_File_Services.Models;
 using System;
 using System.Collections.Generic;
 

@@ -8,7 +8,7 @@ namespace IAR_FileConversion
     /// <summary>
     /// This is the Class for processing CIHI's IAR fixed-width Records and convert them to their XML equivalent.
     /// </summary>
-    public class IAR_Record : FixedRecord
+    public partial class IAR_Record : FixedRecord
     {
         private static Dictionary<string, Dictionary<string, RecordSpec>> RecordSpecCache;
         private static Dictionary<string, Dictionary<string, XML_TagList>> XML_TagListCache;
@@ -47,6 +47,7 @@ namespace IAR_FileConversion
                 strFiscalYear = oHeaderRecord.Value("Fiscal Year of Submission");
                 if (!string.IsNullOrEmpty(strFiscalYear))
                 {
+                    loadBuiltInCache(strFiscalYear);
                     if (!string.IsNullOrEmpty(strType))
                     {
                         if (strSubmitType.ToUpper().Equals("D"))
@@ -93,6 +94,7 @@ namespace IAR_FileConversion
             loadCache();
             XML_Namespace = "http://www.cihi.ca/OMHRS";
             FixedRecordString = strRecord;
+            Values = new Dictionary<string, string>();
         }
 
         public string Value(string strFieldname)
@@ -143,13 +145,43 @@ namespace IAR_FileConversion
             {
                 string strCommand = Environment.GetCommandLineArgs()[0];
                 FileInfo oCommand = new FileInfo(strCommand);
-                DirectoryInfo oCihiFolder = new DirectoryInfo(string.Format("{0}\\..\\IAR", oCommand.DirectoryName));
+                DirectoryInfo oCihiFolder = new DirectoryInfo(Path.Combine(oCommand.DirectoryName, "..", "IAR"));
 
                 if (oCihiFolder.Exists)
                     LoadCache(oCihiFolder.FullName);
                 else
                     Logger.Error(string.Format("ERROR!\tFolder holding Record Specification Files NOT Found at '{0}' in Method IAR_Record.loadCache()", oCihiFolder.FullName));
             }
+        }
+
+        private static void loadBuiltInCache(string strFiscalYear)
+        {
+            if (RecordSpecCache == null)
+                RecordSpecCache = new Dictionary<string, Dictionary<string, RecordSpec>>();
+            if (XML_TagListCache == null)
+                XML_TagListCache = new Dictionary<string, Dictionary<string, XML_TagList>>();
+
+            if (!RecordSpecCache.ContainsKey(strFiscalYear))
+                RecordSpecCache.Add(strFiscalYear, new Dictionary<string, RecordSpec>
+                {
+                    { "3", new RecordSpec { FieldSpecs = loadRecordSpec3() } },
+                    { "4", new RecordSpec { FieldSpecs = loadRecordSpec4() } },
+                    { "5", new RecordSpec { FieldSpecs = loadRecordSpec5() } },
+                    { "6", new RecordSpec { FieldSpecs = loadRecordSpec6() } },
+                    { "7", new RecordSpec { FieldSpecs = loadRecordSpec7() } },
+                    { "8", new RecordSpec { FieldSpecs = loadRecordSpec8() } }
+                });
+
+            if (!XML_TagListCache.ContainsKey(strFiscalYear))
+                XML_TagListCache.Add(strFiscalYear, new Dictionary<string, XML_TagList>
+                {
+                    { "3", createXML_TagList3() },
+                    { "4", createXML_TagList4() },
+                    { "5", createXML_TagList5() },
+                    { "6", createXML_TagList6() },
+                    { "7", createXML_TagList7() },
+                    { "8", createXML_TagList8() }
+                });
         }
 
         private static bool loadRecordSpecCache(string strFiscalYear, string strType, string strPathname)

@@ -32,7 +32,7 @@ namespace IAR_FileConversion
             strOutputPathname = string.Empty;
 
             //  extract the year from the input file name
-            String[] strings = strInputPathname.Split('\\');
+            String[] strings = strInputPathname.Split('\\', '/');
             if (strings.Length > 0)
             {
                 try
@@ -92,10 +92,10 @@ namespace IAR_FileConversion
 
             string          strLine = string.Empty;
 
-            Record          oIAR_ClientRecord = null;
+            Record          oIAR_ClientRecord = oSubmissionHeader;
             Record          oPHI_FileHeaderRecord = null;
-            Record          oPHI_Record = null;
-            Record          oConsentRecord = null;
+            IAR_PHI_Record      oPHI_Record = null;
+            IAR_Consent_Record  oConsentRecord = null;
 
             XmlAttribute    oAttribute = null;
 
@@ -424,7 +424,7 @@ namespace IAR_FileConversion
           oOMHRSXML.Save( oSW );
 
           oIAR_CDATA = oIAR_XML.CreateNode( XmlNodeType.CDATA, "text", "http://iar.on.ca/types");
-          oIAR_CDATA.InnerText = Regex.Replace( oSB.ToString(), "^<.xml version=.+ encoding=.+>\\r\\n", "" );
+          oIAR_CDATA.InnerText = Regex.Replace( oSB.ToString(), "^<.xml version=.+ encoding=.+>\\r?\\n", "" );
 
           oTextNode.AppendChild( oIAR_XML.ImportNode( oIAR_CDATA, true ) );
           oParentNode.AppendChild( oIAR_XML.ImportNode( oTextNode, true ) );
@@ -474,7 +474,7 @@ namespace IAR_FileConversion
           oPHI_XML.Save( oSW );
 
           oIAR_CDATA = oIAR_XML.CreateNode( XmlNodeType.CDATA, "text", "http://iar.on.ca/types");
-          oIAR_CDATA.InnerText = Regex.Replace( oSB.ToString(), "^<.xml version=.+ encoding=.+>\\r\\n", "" );
+          oIAR_CDATA.InnerText = Regex.Replace( oSB.ToString(), "^<.xml version=.+ encoding=.+>\\r?\\n", "" );
 
           oTextNode.AppendChild( oIAR_XML.ImportNode( oIAR_CDATA, true ) );
           oParentNode.AppendChild( oIAR_XML.ImportNode( oTextNode, true ) );
@@ -520,7 +520,7 @@ namespace IAR_FileConversion
           oConsentSubmission.Save( oSW );
 
           oIAR_CDATA = oIAR_XML.CreateNode( XmlNodeType.CDATA, "text", "http://iar.on.ca/types");
-          oIAR_CDATA.InnerText = Regex.Replace( oSB.ToString(), "^<.xml version=.+ encoding=.+>\\r\\n", "" );
+          oIAR_CDATA.InnerText = Regex.Replace( oSB.ToString(), "^<.xml version=.+ encoding=.+>\\r?\\n", "" );
 
           oTextNode.AppendChild( oIAR_CDATA );
           oParentNode.AppendChild( oIAR_XML.ImportNode( oTextNode, true ) );
