@@ -73,13 +73,13 @@ namespace IAR_FileConversion
                     case "date":
                         //Handle Date --> Cast current record as DateTime
                         strFixedDate = Values[strFieldname];
+                        strFixedDate = Regex.Replace(strFixedDate, @"\W+", "");
                         if (strFixedDate.Length < 8)
                         {
                             //Treat short date values as Plain Text
                             strResult = Values[strFieldname];
                             break;
                         }
-                        strFixedDate = Regex.Replace(strFixedDate, @"\W+", "");
                         int year = 0, month = 0, day = 0, hour = 0, minute = 0, second = 0;
                         Int32.TryParse(strFixedDate.Substring(0, 4), out year);
                         Int32.TryParse(strFixedDate.Substring(4, 2), out month);
@@ -99,14 +99,30 @@ namespace IAR_FileConversion
                             }
                         }
 
-                        DateTime fixedDate = new DateTime(year, month, day, hour, minute, second);
-                        //Detemine the Output Format
-                        if (strFixedDate.Length > 8)     strResult = fixedDate.ToString("yyyy-MM-ddTHH:mm:ssZ");
+                        DateTime fixedDate;
+                        try
+                        {
+                            fixedDate = new DateTime(year, month, day, hour, minute, second);
+                        }
+                        catch (ArgumentOutOfRangeException)
+                        {
+                            //Treat values that are no valid date (such as 00000000) as Plain Text
+                            strResult = Values[strFieldname];
+                            break;
+                        }
+                        //Detemine the Output Format; the time is local, so it is written as UTC
+                        if (strFixedDate.Length > 8)     strResult = fixedDate.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ssZ");
                         else strResult = fixedDate.ToString("yyyy-MM-dd");
                         break;
                     case "time":
                         //Handle Time --> Cast current record into HH:MM
                         strFixedDate = Values[strFieldname];
+                        if (strFixedDate.Length < 4)
+                        {
+                            //Treat short time values as Plain Text
+                            strResult = strFixedDate;
+                            break;
+                        }
                         strResult = string.Format("{0}:{1}", strFixedDate.Substring(0, 2), strFixedDate.Substring(2, 2));
                         break;
                     case "numeric":

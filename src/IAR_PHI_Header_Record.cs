@@ -24,7 +24,7 @@ namespace IAR_FileConversion
                 { "Facility Number", new FieldSpec("Facility Number", "Facility Number", "AA4", "OrganizationId", "alphanumeric", 3, 5) },
                 { "Fiscal Year of Submission", new FieldSpec("Fiscal Year of Submission", "Fiscal Year of Submission", "Z2", "FiscalYearOfSubmission", "numeric", 8, 4) },
                 { "Fiscal Quarter for this Submission", new FieldSpec("Fiscal Quarter for this Submission", "Fiscal Quarter for this Submission", "Z3", "FiscalQuarterForThisSubmission", "alphanumeric", 12, 1) },
-                { "Number of records in transmission file", new FieldSpec("Number of records in transmission file", "Number of records in transmission file", "Z4", "NumberOfRecordsInTransmissionFile", "numeric", 13, 1) },
+                { "Number of records in transmission file", new FieldSpec("Number of records in transmission file", "Number of records in transmission file", "Z4", "NumberOfRecordsInTransmissionFile", "numeric", 13, 6) },
                 { "Date of Submission", new FieldSpec("Date of Submission", "Date of Submission", "Z5", "DateOfSubmission", "date", 19, 8) },
                 { "Organization ID", new FieldSpec("Organization ID", "Organization ID", string.Empty, "OrganizationID", "numeric", 27, 4) },
                 { "Application ID", new FieldSpec("Application ID", "Application ID", string.Empty, "ApplicationID", "numeric", 31, 1) },

@@ -43,7 +43,7 @@ namespace IAR_FileConversion
     {
       // The prefix is an eight-digit date followed directly by a six-digit time, with no separator
       // between them, and then a tab before the message.
-      write(string.Format("{0}{1}\t{2}", System.DateTime.Now.ToString("yyyyMMdd"), System.DateTime.Now.ToString("HHmmss"), strMessage));
+      write(string.Format("{0}\t{1}", System.DateTime.Now.ToString("yyyyMMddHHmmss"), strMessage));
     }
 
     /// <summary>

@@ -57,12 +57,13 @@ namespace IAR_FileConversion
             }
 
             TextWriter      oWriter = null;
+            TextReader      oReader = null;
 
             try
             {
               Record          oSubmissionHeader = new IAR_Filename_Record( new FileInfo( strInputPathname ).Name );
 
-              TextReader      oReader = new StreamReader( strInputPathname );
+              oReader = new StreamReader( strInputPathname );
               oWriter = new StreamWriter( strOutputPathname );
 
               iRecordsConverted = processRecords( oReader, oSubmissionHeader, oWriter, iYear );
@@ -75,6 +76,18 @@ namespace IAR_FileConversion
             catch (Exception oException)
             {
                 Logger.Error(string.Format ("ERROR!\tIAR FixedRecordString Conversion failed.  Input '{0}' -- Output '{1}'\n{2}", strInputPathname, strOutputPathname, oException.ToString()));
+            }
+            finally
+            {
+              if( oWriter != null )
+              {
+                oWriter.Close();
+              }
+
+              if( oReader != null )
+              {
+                oReader.Close();
+              }
             }
 
             if (iRecordsConverted > 0)
@@ -138,9 +151,14 @@ namespace IAR_FileConversion
 
             oConsentSubmissionNode.Attributes.Append( oAttribute );
 
-            while( ! string.IsNullOrEmpty( strLine = oReader.ReadLine() ) )
+            while( ( strLine = oReader.ReadLine() ) != null )
             {
               iLineNo++;
+
+              if( strLine.Length == 0 )
+              {
+                continue;
+              }
 
               FixedRecord         oFixedRecord = new IAR_Record( strLine, oIAR_ClientRecord );
 

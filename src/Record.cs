@@ -204,7 +204,7 @@ namespace IAR_FileConversion
               if (Values.ContainsKey(strFieldname))
               {
                   string formatting;
-                  if (Regex.IsMatch(Values[strFieldname].ToLower(), "\\bdate\\b"))
+                  if (Regex.IsMatch(strFieldname.ToLower(), "\\bdate\\b"))
                   {
                       formatting = Values[strFieldname];
 
@@ -236,10 +236,20 @@ namespace IAR_FileConversion
                                   int.TryParse(formatting.Substring(10, 2), out minute);
                               }
                           }
-                          DateTime dtValue = new DateTime(year, month, day, hour, minute, second);
+                          DateTime dtValue;
+                          try
+                          {
+                              dtValue = new DateTime(year, month, day, hour, minute, second);
+                          }
+                          catch (ArgumentOutOfRangeException)
+                          {
+                              // not a valid date: report the value as it is
+                              strSend = Values[strFieldname];
+                              break;
+                          }
                           if (formatting.Length > 8)
                           {
-                              strSend = dtValue.ToString("yyyy-MM-ddTHH:mm:ssZ");
+                              strSend = dtValue.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ssZ");
                           }
                           else
                           {

@@ -57,6 +57,7 @@ namespace IAR_FileConversion
             Dictionary<string,FieldSpec>      dctFieldSpecs = new Dictionary<string, FieldSpec>();
             char[]                            arrTab = { '\t' };
             string                            strLine = null;
+            TextReader                        oReader = null;
 
             try
             {
@@ -65,10 +66,15 @@ namespace IAR_FileConversion
 
                 if( oFile_IAR_RecordSpecs.Exists )
                 {
-                    TextReader      oReader = oFile_IAR_RecordSpecs.OpenText();
+                    oReader = oFile_IAR_RecordSpecs.OpenText();
 
-                    while( ! string.IsNullOrEmpty( strLine = oReader.ReadLine() ) )
+                    while( ( strLine = oReader.ReadLine() ) != null )
                     {
+                        if( strLine.Length == 0 )
+                        {
+                            continue;
+                        }
+
                         arrFields = strLine.Split( arrTab );
 
                         if( ! dctFieldSpecs.ContainsKey( arrFields[3] ) )
@@ -84,6 +90,13 @@ namespace IAR_FileConversion
             catch (Exception oException)
             {
                 Logger.Error(string.Format ("ERROR!\tfailed to load Record Specification in Method IAR_Record.loadRecordSpec( '{0}' )\r\n{1}", strPathname, oException));
+            }
+            finally
+            {
+                if( oReader != null )
+                {
+                    oReader.Close();
+                }
             }
 
             return dctFieldSpecs;

@@ -119,6 +119,7 @@ namespace IAR_FileConversion
             XML_TagList       oRoot = null;
             XML_TagList       oCurrentTag = null;
             XML_TagList[]     arrTags = new XML_TagList[ MAX_XML_TAG_DEPTH ];
+            TextReader        oReader = null;
 
             try
             {
@@ -127,10 +128,15 @@ namespace IAR_FileConversion
                 int               iLevel  = 0;
                 string            strTagName = string.Empty;
 
-                TextReader        oReader    = new StreamReader( strPathname );
+                oReader = new StreamReader( strPathname );
 
-                while( ! string.IsNullOrEmpty( strLine = oReader.ReadLine() ) )
+                while( ( strLine = oReader.ReadLine() ) != null )
                 {
+                    if( strLine.Length == 0 )
+                    {
+                        continue;
+                    }
+
                     string[]      arrTokens = strLine.Split( arrTab );
 
                     int.TryParse( arrTokens[ 0 ], out iLevel );
@@ -179,6 +185,13 @@ namespace IAR_FileConversion
             catch (Exception oException)
             {
                 Logger.Error(string.Format ("ERROR!\tfailed to Create XML Tag List in Method IAR_Record.createXML_TagList( '{0}' )\r\n{1}", strPathname, oException));
+            }
+            finally
+            {
+                if( oReader != null )
+                {
+                    oReader.Close();
+                }
             }
  
             if( oRoot == null )

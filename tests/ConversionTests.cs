@@ -148,12 +148,23 @@ namespace IAR_FileConversion.Tests
         }
 
         [Theory]
+        [InlineData( "00000000" )]
+        [InlineData( "2023-1-5" )]
+        public void DateThatIsNoValidDateIsKeptAsText( string strBirthdate )
+        {
+            string      strAdmission = Admission( "0000000101", "A", "Y" ).Remove( 59, 8 ).Insert( 59, strBirthdate );
+            XDocument   oPHI = Embedded( convert( out _, Header( "2023" ), strAdmission ), "PersonalInformation" );
+
+            Assert.Equal( strBirthdate, oPHI.Descendants().Single( oElement => oElement.Name.LocalName == "BirthDate" ).Value );
+        }
+
+        [Theory]
         [InlineData( 255, "0" )]
         [InlineData( 0, "1", "0000000101" )]
         public void FileWithoutHeaderTakesTheHeaderFromItsName( int iExitCode, string strCount, params string[] arrRecordIDs )
         {
             string      strFolder = NewFolder();
-            string      strBefore = DateTime.Now.ToString( "yyyyMMdd" );
+            string      strBefore = DateTime.Now.ToString( "yyyy-MM-dd" );
 
             Write( strFolder, "OMH2024Q3ZZ999002.txt", arrRecordIDs.Select( strRecordID => Admission( strRecordID, "A", "Y" ) ).ToArray() );
 
@@ -168,7 +179,7 @@ namespace IAR_FileConversion.Tests
             Assert.Equal( "2024", oHeader.Element( OMHRS + "FiscalYearOfSubmission" ).Value );
             Assert.Equal( "Q3", oHeader.Element( OMHRS + "FiscalQuarterForThisSubmission" ).Value );
             Assert.Equal( strCount, oHeader.Element( OMHRS + "NumberOfRecordsInTransmissionFile" ).Value );
-            Assert.Contains( oHeader.Element( OMHRS + "DateOfSubmission" ).Value, new[] { strBefore, DateTime.Now.ToString( "yyyyMMdd" ) } );
+            Assert.Contains( oHeader.Element( OMHRS + "DateOfSubmission" ).Value, new[] { strBefore, DateTime.Now.ToString( "yyyy-MM-dd" ) } );
         }
     }
 }
