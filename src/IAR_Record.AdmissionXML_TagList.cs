@@ -23,7 +23,7 @@ namespace IAR_FileConversion
         {
             // Outermost node. It is created first but receives its only child, RecordEntry, at the
             // very end, after everything beneath it is complete.
-            XML_TagList returnXML_TagList = new XML_TagList("omhrs:SubmissionContents");
+            XML_TagList submissionContents = new XML_TagList("omhrs:SubmissionContents");
             // RecordEntry sits between SubmissionContents and AdmissionAssessment. It is the node
             // the method returns, so everything the caller receives hangs from here.
             XML_TagList recordEntry = new XML_TagList("omhrs:RecordEntry");
@@ -502,7 +502,7 @@ namespace IAR_FileConversion
             // into SubmissionContents. Each container therefore ends with one child, except
             // AdmissionAssessment, which has two.
             recordEntry.Add(admissionAssessment);
-            returnXML_TagList.Add(recordEntry);
+            submissionContents.Add(recordEntry);
 
             // Returns the RecordEntry node. Counted from it, the tree is four levels deep
             // (RecordEntry, AdmissionAssessment, a group, a leaf) and holds 342 nodes including

@@ -19,16 +19,16 @@ namespace IAR_FileConversion
         /// </summary>
         private static XML_TagList createXML_TagList6()
         {
-            // The outermost node gets entry as its only child further down, but it is never
+            // The outermost node gets RecordEntry as its only child further down, but it is never
             // returned.
-            XML_TagList list = new XML_TagList("omhrs:SubmissionContents");
+            XML_TagList submissionContents = new XML_TagList("omhrs:SubmissionContents");
             // This is the node handed back to the caller, so the caller's tree starts at
             // RecordEntry and runs down through the assessment and its two groups.
-            XML_TagList entry = new XML_TagList("omhrs:RecordEntry");
-            // This wraps the key group and the data group. It is the single child of entry, so the
+            XML_TagList recordEntry = new XML_TagList("omhrs:RecordEntry");
+            // This wraps the key group and the data group. It is the single child of RecordEntry, so the
             // RecordEntry always holds exactly one assessment.
-            XML_TagList iar = new XML_TagList("omhrs:ChangeInStatusAssessment");
-            // Holds only the five identifying tags added next. It is attached to iar before the
+            XML_TagList changeInStatusAssessment = new XML_TagList("omhrs:ChangeInStatusAssessment");
+            // Holds only the five identifying tags added next. It is attached to the assessment before the
             // data group, so the keys come first under the assessment.
             XML_TagList keyElements = new XML_TagList("omhrs:ChangeInStatusAssessmentKeyElements");
             // Holds every non-key leaf from UnitIdentifier through ProjectDataB, 285 in all,
@@ -398,18 +398,18 @@ namespace IAR_FileConversion
 			elements.Add(new XML_TagList("omhrs:ProjectDataB"));
 			// The key group is attached before the data group, so under the assessment the keys
 			// always come before the elements. Swapping these two lines would reverse that.
-			iar.Add(keyElements);
-			iar.Add(elements);
-			// The assessment becomes the only child of entry, which gives the depth of the
-			// returned tree: entry, then assessment, then a group, then a leaf.
-			entry.Add(iar);
-			// entry is wrapped in the SubmissionContents node here, but that node is not what the
+			changeInStatusAssessment.Add(keyElements);
+			changeInStatusAssessment.Add(elements);
+			// The assessment becomes the only child of RecordEntry, which gives the depth of the
+			// returned tree: RecordEntry, then assessment, then a group, then a leaf.
+			recordEntry.Add(changeInStatusAssessment);
+			// RecordEntry is wrapped in the SubmissionContents node here, but that node is not what the
 			// method returns.
-			list.Add(entry);
+			submissionContents.Add(recordEntry);
 			// Returns the RecordEntry node with both groups filled. The five key leaves and 285
 			// element leaves make 290 leaf tags in total, each three levels below the returned
 			// node.
-			return entry;
+			return recordEntry;
         }
     }
 }

@@ -25,7 +25,7 @@ namespace IAR_FileConversion
 			XML_TagList root = new XML_TagList("omhrs:SubmissionContents");
 			// The node handed back to the caller. It carries the whole assessment subtree once the
 			// links at the end of the method are made.
-			XML_TagList records = new XML_TagList("omhrs:RecordEntry");
+			XML_TagList recordEntry = new XML_TagList("omhrs:RecordEntry");
 			// Sole child of the entry. It gathers the identifying block and the item block under
 			// one assessment element.
 			XML_TagList quarterlyAssessment = new XML_TagList("omhrs:QuarterlyAssessment");
@@ -394,13 +394,13 @@ namespace IAR_FileConversion
 			quarterlyAssessment.Add(quarterlyAssessmentKeyElements);
 			quarterlyAssessment.Add(quarterlyAssessmentElements);
 			// The assessment becomes the entry's only child.
-			records.Add(quarterlyAssessment);
+			recordEntry.Add(quarterlyAssessment);
 			// The entry becomes the wrapper's only child, which completes the four-level tree
 			// under root.
-			root.Add(records);
+			root.Add(recordEntry);
 			// The entry node is returned, not root, so the tree the caller receives starts at
 			// RecordEntry with the assessment and both groups beneath it.
-			return records;
+			return recordEntry;
 		}
 
     }
