@@ -67,8 +67,7 @@ namespace IAR_FileConversion
 
             if (RecordSpec.ContainsKey(strFieldname) && Values.ContainsKey(strFieldname))
             {
-                string fieldspec_dataType = RecordSpec[strFieldname].DataType;
-                switch (fieldspec_dataType)
+                switch (RecordSpec[strFieldname].DataType)
                 {
                     case "date":
                         //Handle Date --> Cast current record as DateTime

@@ -442,7 +442,7 @@ namespace IAR_FileConversion
 
             oConsentDirectiveNode.AppendChild(xmlDocument.ImportNode(oAssessmentNode, true));
 
-            oDirectiveNode = xmlDocument.CreateNode(XmlNodeType.Element, "Directive", "http://www.ehealthontario.ca/CCIM");
+            oDirectiveNode = xmlDocument.CreateNode(XmlNodeType.Element, "Directive", XML_Namespace);
             oNode = xmlDocument.CreateNode(XmlNodeType.Element, "AccessLevel", XML_Namespace);
             if (Values.ContainsKey("AccessLevel"))
             {

@@ -264,7 +264,7 @@ namespace IAR_FileConversion
                         //Only the fields associated with this repeating tag that have data are exported
                         bool bAtLeastOneHasData = false;
 
-                        foreach (string strFieldname in arrFieldNames.Cast<string>().ToArray())
+                        foreach (string strFieldname in arrFieldNames)
                         {
                             if (Values.ContainsKey(strFieldname) && !string.IsNullOrEmpty(Value(strFieldname)))
                             {
@@ -281,7 +281,7 @@ namespace IAR_FileConversion
 
                         if (arrFieldNames.Count == 1)
                         {
-                            string strFieldname = arrFieldNames.Cast<string>().ToArray()[0];
+                            string strFieldname = (string)arrFieldNames[0];
                             if (Values.ContainsKey(strFieldname))
                             {
                                 oCurNode.InnerText = Value(strFieldname);

@@ -29,15 +29,14 @@ namespace IAR_FileConversion
             }
 
             strInputPathname = args[0];
-            strOutputPathname = string.Empty;
 
             //  extract the year from the input file name
-            String[] strings = strInputPathname.Split('\\', '/');
-            if (strings.Length > 0)
+            String[] arrPathParts = strInputPathname.Split('\\', '/');
+            if (arrPathParts.Length > 0)
             {
                 try
                 {
-                    iYear = int.Parse(strings[strings.Length - 1].Substring(3, 4));
+                    iYear = int.Parse(arrPathParts[arrPathParts.Length - 1].Substring(3, 4));
                 }
                 catch
                 {

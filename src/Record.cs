@@ -203,12 +203,12 @@ namespace IAR_FileConversion
           default:
               if (Values.ContainsKey(strFieldname))
               {
-                  string formatting;
+                  string strDate;
                   if (Regex.IsMatch(strFieldname.ToLower(), "\\bdate\\b"))
                   {
-                      formatting = Values[strFieldname];
+                      strDate = Values[strFieldname];
 
-                      if (formatting.Length >= 8)
+                      if (strDate.Length >= 8)
                       {
                           int year = 0;
                           int month = 0;
@@ -218,22 +218,22 @@ namespace IAR_FileConversion
                           int second = 0;
 
                           // yyyymmdd
-                          int.TryParse(formatting.Substring(0, 4), out year);
-                          int.TryParse(formatting.Substring(4, 2), out month);
-                          int.TryParse(formatting.Substring(6, 2), out day);
+                          int.TryParse(strDate.Substring(0, 4), out year);
+                          int.TryParse(strDate.Substring(4, 2), out month);
+                          int.TryParse(strDate.Substring(6, 2), out day);
 
                           // there may also be time info (in local time), either [hh:mm] format or [Thh:mm] format
-                          if (formatting.Length >= 12)
+                          if (strDate.Length >= 12)
                           {
-                              if (formatting.Substring(8, 1).ToUpper().Equals("T") && formatting.Length >= 13)
+                              if (strDate.Substring(8, 1).ToUpper().Equals("T") && strDate.Length >= 13)
                               {
-                                  int.TryParse(formatting.Substring(9, 2), out hour);
-                                  int.TryParse(formatting.Substring(11, 2), out minute);
+                                  int.TryParse(strDate.Substring(9, 2), out hour);
+                                  int.TryParse(strDate.Substring(11, 2), out minute);
                               }
                               else
                               {
-                                  int.TryParse(formatting.Substring(8, 2), out hour);
-                                  int.TryParse(formatting.Substring(10, 2), out minute);
+                                  int.TryParse(strDate.Substring(8, 2), out hour);
+                                  int.TryParse(strDate.Substring(10, 2), out minute);
                               }
                           }
                           DateTime dtValue;
@@ -247,7 +247,7 @@ namespace IAR_FileConversion
                               strSend = Values[strFieldname];
                               break;
                           }
-                          if (formatting.Length > 8)
+                          if (strDate.Length > 8)
                           {
                               strSend = dtValue.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ssZ");
                           }
@@ -318,7 +318,7 @@ namespace IAR_FileConversion
           if( oFieldnameList.Count > 1 )
           {
             //  create a new tag for each piece of information associated with the given XML Tag
-            foreach( string strFieldname in oFieldnameList.Cast<string>().ToArray() )
+            foreach( string strFieldname in oFieldnameList )
             {
               if( Values.ContainsKey( strFieldname ) && ! string.IsNullOrEmpty( Value( strFieldname ) ) )
               {
@@ -336,7 +336,7 @@ namespace IAR_FileConversion
 
             if( oFieldnameList.Count == 1 )
             {
-              string      strFieldname = oFieldnameList.Cast<string>().ToArray()[ 0 ];
+              string      strFieldname = (string)oFieldnameList[ 0 ];
 
               if( Values.ContainsKey( strFieldname ) )
               {
@@ -412,11 +412,7 @@ namespace IAR_FileConversion
     /// <returns>a tab-delimited string</returns>
     public new string ToString()
     {
-      string      strSend = string.Empty;
-
-      strSend = formatRecord();
-
-      return strSend;
+      return formatRecord();
     }
 
     /// <summary>
